@@ -22,7 +22,7 @@ public class UCL {
     public System.Nullable<int> CacheEntryTTL
     {
         get { return _cacheTTL; }
-        set { _cacheTTL = value; }
+        set { _cacheTTL = value; cacheBLL.TTL = value; }
     }
     private string _sql;
     private System.String _connectionString;
@@ -31,7 +31,7 @@ public class UCL {
         set {
             _connectionString = value;
             dataUC = new dcUC(value);
-            cacheBLL = new Cache.CacheBLL(value);
+            cacheBLL = new Cache.CacheBLL(value) { TTL = _cacheTTL };
         }
     }
 	public string codconclist =null;
@@ -203,10 +203,10 @@ public class UCL {
     {
         return this.dataUC.ExecuteQuery<Make>(" select MA.ma_CodMarq ,RTRIM(MA.ma_LibMarq) as ma_LibMarq from marque MA (nolock)  inner join vostock (nolock) on MA.ma_codmarq=vo_codmarq inner join viewmarqgam VM on vo_codgam=VM.ga_codgam inner join concess (nolock) on vo_codconc=co_codconc where "
                        + extFilter + " MA.ma_CodMarq<>'ZZ' and co_test=0 and co_actif=1 "
+                       + ((carbodyId == 0) ? string.Empty : "and vo_typcar={1} ")
                        + "and co_idpays={0} group by MA.ma_CodMarq, MA.ma_LibMarq union " +
                        " select ma_codmarq = cast ('00' as char(2)) , ma_LibMarq=cast (' Toutes les marques' as varchar(36))" +
-                       ((carbodyId == 0) ? string.Empty : " WHERE vo_carbody = '" + carbodyId + "' ") +
-                       "  ORDER by ma_LibMarq  ", idPays).ToList();
+                       "  ORDER by ma_LibMarq  ", idPays, carbodyId.ToString()).ToList();
 
     }
 
@@ -218,7 +218,7 @@ public class UCL {
 
     public List<Model> GetModels(string carbody, string codMarq)
     {
-        return this.dataUC.ExecuteQuery<Garreno.VehLocator.Model>("SELECT g.ga_CodGam, g.ga_LibGam " +
+        return this.dataUC.ExecuteQuery<Garreno.VehLocator.Model>("SELECT g.ga_CodMarq, g.ga_CodGam, g.ga_LibGam " +
 "FROM   (SELECT g.ga_CodMarq, g.ga_CodGam, g.ga_LibGam, COUNT(*) AS NbVOs " +
                "FROM   (SELECT ga_CodMarq, ga_CodGam, ga_LibGam " +
                                "FROM          Gamme " +
@@ -226,7 +226,7 @@ public class UCL {
                        "VOStock ON g.ga_CodGam = VOStock.vo_CodGam AND g.ga_CodMarq = VOStock.vo_CodMarq " +
     (carbody == null ? string.Empty : "WHERE (VOStock.vo_typcar = {1}) ") +
                "GROUP BY g.ga_CodMarq, g.ga_CodGam, g.ga_LibGam " +
-               "HAVING      (COUNT(*) > 0)) g ", codMarq, carbody).ToList();
+               "HAVING      (COUNT(*) > 0)) g ", carbody == null ? new object[] { codMarq } : new object[] { codMarq, carbody }).ToList();
     }    
     
 	public List<Garreno.VehLocator.Carbody> GetCarbody()
@@ -304,7 +304,7 @@ public class UCL {
                     cached = null;
 				}
 			}
-			else
+			if (cached == null)
 			{
 				list = ComputeListVOs(orderby);
 				cached = new Cache.CacheEntry

@@ -339,7 +339,7 @@ namespace Garreno.VehLocator.Cache
         public string SiteUniqueId { get; set; }
 
         private readonly CacheDAL _dal;
-        private int? TTL;
+        public int? TTL { get; set; }
         const int DEFAULT_TTL = 300;
 
         public CacheBLL( String connectionString)
@@ -377,18 +377,14 @@ namespace Garreno.VehLocator.Cache
 
         public bool IsCacheStillValid(CacheEntry c)
         {
-            // An unset TTL falls back to DEFAULT_TTL, which is 300 seconds. A positive value is
-            // flipped negative, so AddSeconds moves LastUsedDate backwards. For example, 300
-            // becomes -300. Zero or an already negative TTL is used as is.
+            // An unset TTL falls back to DEFAULT_TTL, which is 300 seconds. An entry stays valid
+            // for TTL seconds after LastUsedDate, which UCL writes with DateTime.Now, so it is
+            // compared with the same local clock.
             var ttl = TTL ?? DEFAULT_TTL;
-            if (ttl > 0)
-            {
-                ttl = -ttl;
-            }
             // A null entry is never considered valid.
             if (c != null)
             {
-                return c.LastUsedDate.AddSeconds(ttl) >= DateTime.UtcNow;
+                return c.LastUsedDate.AddSeconds(ttl) >= DateTime.Now;
             }
             return false;
         }
