@@ -238,9 +238,11 @@ namespace SqlServerStandIn
                 }
                 else if (createTable && t[i].Is("identity") && n < t.Count && t[n].Kind == Tk.LParen)
                 {
+                    // IDENTITY values are never reused, as with SQLite's AUTOINCREMENT.
                     t.RemoveRange(i, Match(t, n) - i + 1);
-                    int type = Prev(t, i);
-                    t[type] = new Token(Tk.Ident, "INTEGER");
+                    t[Prev(t, i)] = new Token(Tk.Ident, "INTEGER");
+                    int key = Next(t, Next(t, i - 1));
+                    if (key < t.Count && t[key].Is("key")) t.Insert(key + 1, new Token(Tk.Ident, " AUTOINCREMENT"));
                 }
                 else if (createTable && CharTypes.Any(c => t[i].Is(c)) && Prev(t, i) >= 0 && t[Prev(t, i)].Kind == Tk.Ident)
                 {
