@@ -70,7 +70,7 @@ namespace SqlServerStandIn
                                 w.LoginResponse(connection.PacketSize);
                                 break;
                             case 0x01:
-                                Batch(session, w, () => session.Execute(Encoding.Unicode.GetString(message, Headers(message), message.Length - Headers(message)), new Scope(), w), false);
+                                Batch(w, () => session.Execute(Encoding.Unicode.GetString(message, Headers(message), message.Length - Headers(message)), new Scope(), w), false);
                                 break;
                             case 0x03: Rpc(session, w, message); break;
                             case 0x0E: Transaction(session, w, message); break;
@@ -91,7 +91,7 @@ namespace SqlServerStandIn
             return BitConverter.ToInt32(message, 0);
         }
 
-        static void Batch(Session session, TokenWriter w, Action run, bool inProc)
+        static void Batch(TokenWriter w, Action run, bool inProc)
         {
             w.InProc = inProc;
             try
@@ -124,7 +124,7 @@ namespace SqlServerStandIn
                 values.Add(TypeReader.ReadValue(r));
             }
             var scope = new Scope();
-            Batch(session, w, () =>
+            Batch(w, () =>
             {
                 if (!proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
                     throw new InvalidOperationException("Only sp_executesql is served, not " + proc + ".");

@@ -134,7 +134,7 @@ namespace SqlServerStandIn
 
         public void TransactionChange(byte type, bool begin)
         {
-            if (begin) _transaction = ++_transactions;
+            if (begin) _transaction = System.Threading.Interlocked.Increment(ref _transactions);
             var descriptor = new[] { (byte)8 }.Concat(BitConverter.GetBytes(_transaction)).ToArray();
             EnvChange(type, begin ? descriptor : new byte[] { 0 }, begin ? new byte[] { 0 } : descriptor);
         }
