@@ -403,7 +403,7 @@ CREATE PROCEDURE dbo.genRechVO
 AS
 BEGIN
 	SET NOCOUNT ON;
-	DECLARE @sql nvarchar(4000) = N'SELECT TOP 200 * FROM viewVO WHERE vo_id IN (' + N'SELECT vo_id FROM viewVO LEFT JOIN optvo ON ov_void = vo_id WHERE ' + ISNULL(@crit, N'') + N' co_idpays = @idPays GROUP BY vo_id HAVING COUNT(ov_opid) >= ISNULL(@nboption, 0)' + N') ORDER BY ' + @orderSH + ISNULL(@order, N'');
+	DECLARE @sql nvarchar(4000) = N'SELECT TOP 200 * FROM viewVO WHERE vo_id IN (SELECT vo_id FROM viewVO LEFT JOIN optvo ON ov_void = vo_id WHERE ' + ISNULL(@crit, N'') + N' co_idpays = @idPays GROUP BY vo_id HAVING COUNT(ov_opid) >= ISNULL(@nboption, 0)) ORDER BY ' + @orderSH + ISNULL(@order, N'');
 	EXEC sp_executesql @sql, N'@idPays char(2), @nboption smallint', @idPays, @nboption;
 END
 GO
@@ -413,7 +413,7 @@ CREATE PROCEDURE dbo.genRechVONoLimit
 AS
 BEGIN
 	SET NOCOUNT ON;
-	DECLARE @sql nvarchar(4000) = N'SELECT * FROM viewVO WHERE vo_id IN (' + N'SELECT vo_id FROM viewVO LEFT JOIN optvo ON ov_void = vo_id WHERE ' + ISNULL(@crit, N'') + N' co_idpays = @idPays GROUP BY vo_id HAVING COUNT(ov_opid) >= ISNULL(@nboption, 0)' + N') ORDER BY ' + @orderSH + ISNULL(@order, N'');
+	DECLARE @sql nvarchar(4000) = N'SELECT * FROM viewVO WHERE vo_id IN (SELECT vo_id FROM viewVO LEFT JOIN optvo ON ov_void = vo_id WHERE ' + ISNULL(@crit, N'') + N' co_idpays = @idPays GROUP BY vo_id HAVING COUNT(ov_opid) >= ISNULL(@nboption, 0)) ORDER BY ' + @orderSH + ISNULL(@order, N'');
 	EXEC sp_executesql @sql, N'@idPays char(2), @nboption smallint', @idPays, @nboption;
 END
 GO
@@ -423,7 +423,7 @@ CREATE PROCEDURE dbo.genCountVo
 AS
 BEGIN
 	SET NOCOUNT ON;
-	DECLARE @sql nvarchar(4000) = N'SELECT COUNT(*) AS compt FROM viewVO WHERE vo_id IN (' + N'SELECT vo_id FROM viewVO LEFT JOIN optvo ON ov_void = vo_id WHERE ' + ISNULL(@crit, N'') + N' co_idpays = @idPays GROUP BY vo_id HAVING COUNT(ov_opid) >= ISNULL(@nboption, 0)' + N')';
+	DECLARE @sql nvarchar(4000) = N'SELECT COUNT(*) AS compt FROM viewVO WHERE vo_id IN (SELECT vo_id FROM viewVO LEFT JOIN optvo ON ov_void = vo_id WHERE ' + ISNULL(@crit, N'') + N' co_idpays = @idPays GROUP BY vo_id HAVING COUNT(ov_opid) >= ISNULL(@nboption, 0))';
 	EXEC sp_executesql @sql, N'@idPays char(2), @nboption smallint', @idPays, @nboption;
 END
 GO
@@ -434,7 +434,7 @@ CREATE PROCEDURE dbo.uclRechVO
 AS
 BEGIN
 	SET NOCOUNT ON;
-	DECLARE @sql nvarchar(4000) = N'SELECT TOP 200 * FROM viewVO WHERE vo_id IN (' + N'SELECT vo_id FROM viewVO LEFT JOIN optvo ON ov_void = vo_id WHERE ' + ISNULL(@crit, N'') + N' co_idpays = @idPays GROUP BY vo_id HAVING COUNT(ov_opid) >= ISNULL(@nboption, 0)' + N') AND (@dist IS NULL OR ISNULL(@codepost, N'''') = N'''' OR EXISTS (SELECT 1 FROM codepost WHERE cp_codepost = @codepost AND cp_idpays = co_idpays AND CAST(cp_x - co_X AS float) * (cp_x - co_X) + CAST(cp_y - co_Y AS float) * (cp_y - co_Y) <= CAST(@dist AS float) * @dist * 1000000)) ORDER BY ' + @orderSH + ISNULL(@order, N'');
+	DECLARE @sql nvarchar(4000) = N'SELECT TOP 200 * FROM viewVO WHERE vo_id IN (SELECT vo_id FROM viewVO LEFT JOIN optvo ON ov_void = vo_id WHERE ' + ISNULL(@crit, N'') + N' co_idpays = @idPays GROUP BY vo_id HAVING COUNT(ov_opid) >= ISNULL(@nboption, 0)) AND (@dist IS NULL OR ISNULL(@codepost, N'''') = N'''' OR EXISTS (SELECT 1 FROM codepost WHERE cp_codepost = @codepost AND cp_idpays = co_idpays AND CAST(cp_x - co_X AS float) * (cp_x - co_X) + CAST(cp_y - co_Y AS float) * (cp_y - co_Y) <= CAST(@dist AS float) * @dist * 1000000)) ORDER BY ' + @orderSH + ISNULL(@order, N'');
 	EXEC sp_executesql @sql, N'@idPays char(2), @nboption smallint, @codepost varchar(50), @dist int', @idPays, @nboption, @codepost, @dist;
 END
 GO
