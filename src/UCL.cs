@@ -453,6 +453,10 @@ public class UCL {
 			}
 			else
 			{
+                if (entry != null)
+                {
+                    cacheBLL.Delete(entry.Id);
+                }
                 Count = this.ComputeNbVO();
                 entry = new Cache.CacheEntry()
                        {

@@ -48,7 +48,7 @@ namespace Garreno.VehLocator.Tests
         }
 
         [Fact]
-        public void CountVOReadsACountEntryWithinTheTtl()
+        public void CountVOReadsACountEntryWithinTheTtlAndReplacesAStaleOne()
         {
             var ucl = CachedUcl("count", 300);
             ucl.critVO.CodeMake = "RE";
@@ -57,6 +57,10 @@ namespace Garreno.VehLocator.Tests
             Assert.Equal(42, ucl.CountVO());
             ucl.CacheEntryTTL = 0;
             Assert.Equal(2, ucl.CountVO());
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM CACHE WHERE CAC_ID_SITE = 'count' AND CAC_TYPE = 1"));
+            ucl.CacheEntryTTL = 300;
+            StandIn.Scalar("UPDATE CACHE SET CAC_VO_COUNT = 43 WHERE CAC_ID_SITE = 'count' AND CAC_TYPE = 1");
+            Assert.Equal(43, ucl.CountVO());
         }
 
         [Fact]
