@@ -535,7 +535,7 @@ public class UCL {
 	}
 
 	public List<AlerteRech> GetListAlerteRech(int ID) {
-        return this.dataUC.AlerteRech.Where(g => g.ar_actif == 1 ).ToList();
+        return this.dataUC.AlerteRech.Where(g => g.ad_id == ID && g.ar_actif == 1 ).ToList();
 	}
 	#endregion
 	#endregion

@@ -31,4 +31,4 @@ INSERT INTO QRCodeSetting ([Key], [Value]) VALUES ('url', 'https://example.org/v
 INSERT INTO Equivalence (ConcessCode, VoIdUrl) VALUES ('C001', 'garage-du-centre'), ('C002', 'auto-lyon');
 INSERT INTO histoVO (hv_id, hv_codconc, hv_codmarq, hv_codgam, hv_pxvPub, hv_km, hv_qualite, hv_depvte) VALUES (99, 'C001', 'RE', 'CLIO', 7500, 120000, 0, 0);
 INSERT INTO codepost (cp_codepost, cp_idpays, cp_x, cp_y) VALUES ('75001', 'FR', 652000, 6862000);
-INSERT INTO AlerteRech (ar_idsite, ar_idpays, ar_nom, ar_actif) VALUES (1, 'FR', 'Inactive', 0);
+INSERT INTO AlerteRech (ar_idsite, ar_idpays, ar_nom, ar_actif) VALUES (1, 'FR', 'Inactive', 0), (1, 'FR', 'Active', 1);

@@ -104,7 +104,7 @@ namespace Garreno.VehLocator.Cache
                 SqlParameter paramCAC_CRITERE = new SqlParameter();
                 paramCAC_CRITERE.ParameterName = "CAC_CRITERE";
                 paramCAC_CRITERE.DbType = DbType.String;
-                paramCAC_CRITERE.Value = r.Critere;
+                paramCAC_CRITERE.Value = (object)r.Critere ?? DBNull.Value;
                 cmd.Parameters.Add(paramCAC_CRITERE);
 
                 SqlParameter paramCAC_LAST_USED_DATE = new SqlParameter();
@@ -116,13 +116,13 @@ namespace Garreno.VehLocator.Cache
                 SqlParameter paramCAC_ID_SITE = new SqlParameter();
                 paramCAC_ID_SITE.ParameterName = "CAC_ID_SITE";
                 paramCAC_ID_SITE.DbType = DbType.String;
-                paramCAC_ID_SITE.Value = r.IdSite;
+                paramCAC_ID_SITE.Value = (object)r.IdSite ?? DBNull.Value;
                 cmd.Parameters.Add(paramCAC_ID_SITE);
 
                 SqlParameter paramCAC_ID_PAYS = new SqlParameter();
                 paramCAC_ID_PAYS.ParameterName = "CAC_ID_PAYS";
                 paramCAC_ID_PAYS.DbType = DbType.String;
-                paramCAC_ID_PAYS.Value = r.IdPays;
+                paramCAC_ID_PAYS.Value = (object)r.IdPays ?? DBNull.Value;
                 cmd.Parameters.Add(paramCAC_ID_PAYS);
 
                 SqlParameter paramCAC_VO_COUNT = new SqlParameter();
@@ -164,7 +164,7 @@ namespace Garreno.VehLocator.Cache
                 SqlParameter paramCAC_CRITERE = new SqlParameter();
                 paramCAC_CRITERE.ParameterName = "CAC_CRITERE";
                 paramCAC_CRITERE.DbType = DbType.String;
-                paramCAC_CRITERE.Value = r.Critere;
+                paramCAC_CRITERE.Value = (object)r.Critere ?? DBNull.Value;
                 cmd.Parameters.Add(paramCAC_CRITERE);
 
                 SqlParameter paramCAC_LAST_USED_DATE = new SqlParameter();
@@ -176,13 +176,13 @@ namespace Garreno.VehLocator.Cache
                 SqlParameter paramCAC_ID_SITE = new SqlParameter();
                 paramCAC_ID_SITE.ParameterName = "CAC_ID_SITE";
                 paramCAC_ID_SITE.DbType = DbType.String;
-                paramCAC_ID_SITE.Value = r.IdSite;
+                paramCAC_ID_SITE.Value = (object)r.IdSite ?? DBNull.Value;
                 cmd.Parameters.Add(paramCAC_ID_SITE);
 
                 SqlParameter paramCAC_ID_PAYS = new SqlParameter();
                 paramCAC_ID_PAYS.ParameterName = "CAC_ID_PAYS";
                 paramCAC_ID_PAYS.DbType = DbType.String;
-                paramCAC_ID_PAYS.Value = r.IdPays;
+                paramCAC_ID_PAYS.Value = (object)r.IdPays ?? DBNull.Value;
                 cmd.Parameters.Add(paramCAC_ID_PAYS);
 
                 SqlParameter paramCAC_VO_COUNT = new SqlParameter();
@@ -614,7 +614,8 @@ namespace Garreno.VehLocator.Cache
 						    if (!DBNull.Value.Equals(reader["vo_qualite"]))
 							    vo.vo_qualite = (bool) reader["vo_qualite"];
 
-						    vo.vo_qualite = Convert.ToBoolean(reader["vo_qualite"]);
+						    if (!DBNull.Value.Equals(reader["vo_qualite"]))
+							    vo.vo_qualite = Convert.ToBoolean(reader["vo_qualite"]);
 
 						    vo.vo_image = Convert.ToByte(reader["vo_image"]);
 

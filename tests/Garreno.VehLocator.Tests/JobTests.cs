@@ -147,11 +147,13 @@ namespace Garreno.VehLocator.Tests
         }
 
         [Fact]
-        public void GetListAlerteRechListsOnlyActiveAlerts()
+        public void GetListAlerteRechListsTheAlertOfTheIdOnlyWhenActive()
         {
-            var alerts = StandIn.NewUcl().GetListAlerteRech(0);
-            Assert.DoesNotContain(alerts, a => a.ar_nom == "Inactive");
-            Assert.All(alerts, a => Assert.Equal((byte)1, a.ar_actif));
+            var ucl = StandIn.NewUcl();
+            int active = (int)StandIn.Scalar("SELECT ad_id FROM AlerteRech WHERE ar_nom = 'Active'");
+            int inactive = (int)StandIn.Scalar("SELECT ad_id FROM AlerteRech WHERE ar_nom = 'Inactive'");
+            Assert.Equal(new[] { active }, ucl.GetListAlerteRech(active).Select(a => a.ad_id));
+            Assert.Empty(ucl.GetListAlerteRech(inactive));
         }
 
         [Fact]
