@@ -371,8 +371,7 @@ namespace Garreno.VehLocator.Cache
         /// </summary>
         public CacheEntry GetCache(Criteria critVO, string codeConcList, string idSite, string extFilter, CacheEntryType type)
         {
-            var str = GenererCritere(critVO, codeConcList, extFilter);
-            return _dal.Read(str, idSite, type);
+            return _dal.Read(GenererCritere(critVO, codeConcList, extFilter), idSite, type);
         }
 
         public bool IsCacheStillValid(CacheEntry c)
@@ -435,8 +434,7 @@ namespace Garreno.VehLocator.Cache
         /// </summary>
         public string GenererCritere(Criteria critVO, string codeConcList, string extFilter)
         {
-            var str = String.Format("[{0}]-[{1}]-[{2}]",  critVO, codeConcList, extFilter);
-            return str;
+            return String.Format("[{0}]-[{1}]-[{2}]",  critVO, codeConcList, extFilter);
         }
 
         public CacheEntry GetCache(int CAC_ID)
@@ -612,9 +610,6 @@ namespace Garreno.VehLocator.Cache
 							    vo.co_Commune = reader["co_Commune"] as string;
 
 						    if (!DBNull.Value.Equals(reader["vo_qualite"]))
-							    vo.vo_qualite = (bool) reader["vo_qualite"];
-
-						    if (!DBNull.Value.Equals(reader["vo_qualite"]))
 							    vo.vo_qualite = Convert.ToBoolean(reader["vo_qualite"]);
 
 						    vo.vo_image = Convert.ToByte(reader["vo_image"]);
@@ -632,9 +627,6 @@ namespace Garreno.VehLocator.Cache
 
 						    if (!DBNull.Value.Equals(reader["vo_PxRemise"]))
 							    vo.vo_PxRemise = Convert.ToDecimal(reader["vo_PxRemise"]);
-
-						    if (!DBNull.Value.Equals(reader["vo_TxRemise"]))
-							    vo.vo_TxRemise = Convert.ToInt32(reader["vo_TxRemise"]);
 
 						    vo.vo_TxRemise = reader["vo_TxRemise"] as int?;
 
