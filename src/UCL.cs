@@ -239,9 +239,9 @@ public class UCL {
         var parameters = new List<object>();
         string condition = string.IsNullOrEmpty(exceptions) || string.IsNullOrEmpty(exceptions.Trim()) ? "where code not in (7,8,99)" : string.Format("where code not in ({0})", BuildInList(exceptions, parameters));
 
-        string c = string.Format("select code, libelle=traduction from carrosserie inner join trad on trad=idtra and idlan='fr' and idsite=2 inner join carrOrder CO on CO.codeCar = code {0} order by [order]", condition);
+        string query = string.Format("select code, libelle=traduction from carrosserie inner join trad on trad=idtra and idlan='fr' and idsite=2 inner join carrOrder CO on CO.codeCar = code {0} order by [order]", condition);
 
-		return this.dataUC.ExecuteQuery<Garreno.VehLocator.Carbody>(c, parameters.ToArray()).ToList();
+		return this.dataUC.ExecuteQuery<Garreno.VehLocator.Carbody>(query, parameters.ToArray()).ToList();
 	}
 
 	public List<Garreno.VehLocator.Fuel> GetFuels()
