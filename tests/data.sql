@@ -1,5 +1,5 @@
 -- The tests' data: dealers and vehicles in France (FR) and Belgium (BE, with more vehicles than
--- genRechVO returns), and a few rows of every table the jobs read.
+-- genRechVO returns), and a few rows of every table the library reads.
 INSERT INTO marque (ma_CodMarq, ma_LibMarq) VALUES ('RE', 'RENAULT'), ('PE', 'PEUGEOT'), ('ZZ', 'DIVERS');
 INSERT INTO gamme (ga_CodMarq, ga_CodGam, ga_LibGam, ga_typcar) VALUES ('RE', 'CLIO', 'CLIO', '1'), ('RE', 'MEGANE', 'MEGANE', '2'), ('RE', 'ZOE', 'ZOE', '1'), ('PE', '208', '208', '1');
 INSERT INTO regions (rg_Code, rg_Nom, rg_idpays) VALUES (11, N'Île-de-France', 'FR'), (84, N'Auvergne-Rhône-Alpes', 'FR'), (1, N'Bruxelles', 'BE');

@@ -5,8 +5,8 @@ using Xunit;
 
 namespace Garreno.VehLocator.Tests
 {
-    /// <summary>One test a job, called as the site's front end calls it, against the stand-in.</summary>
-    public class JobTests
+    /// <summary>Each entry point, called as the site's front end calls it, against the stand-in.</summary>
+    public class EntryPointTests
     {
         static string Ids(System.Collections.Generic.IEnumerable<VO> list)
         {
